@@ -1,0 +1,9 @@
+namespace Syromex.LiveUpdate
+{
+    public class UpdateVersionItem
+    {
+        public UpdateVersionItem()
+        {
+        }
+    }
+}
