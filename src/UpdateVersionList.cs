@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Syromex.LiveUpdate
 {
-    public class UpdateVersionList : System.Collections.Generic.List<UpdateVersionItem>
+    public class UpdateVersionList : List<UpdateVersionItem>
     {
         public UpdateVersionList()
         {
